@@ -48,9 +48,7 @@ public class LuckyBtn : MonoBehaviour
                 {
                     button.interactable = false;
                 }
-                // Only the Minutes and Seconds parts are shown, so hours are dropped: a remaining
-                // 1h05m30s displays as "05:30".
-                _countDown.text = string.Format("{0:D2}", timeSpan.Minutes) + ":" + string.Format("{0:D2}", timeSpan.Seconds);
+                _countDown.text = string.Format("{0:D2}", (int)timeSpan.TotalMinutes) + ":" + string.Format("{0:D2}", timeSpan.Seconds);
             }
             else
             {
